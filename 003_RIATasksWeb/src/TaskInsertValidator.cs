@@ -6,6 +6,11 @@ namespace RIATasks.Web
 {
     public class TaskInsertValidator : AbstractValidator<Task>
     {
+        public TaskInsertValidator()
+        {
+            RuleFor(Task => Task.DueDate).Must(BeADateInTheFuture).WithMessage("Due Date cannot be in the past");
+        }
+
         private bool BeADateInTheFuture(DateTime? dtCurrentDate)
         {
             DateTime dtNow = DateTime.Now.AddDays(1);

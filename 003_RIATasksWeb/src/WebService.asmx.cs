@@ -8,7 +8,7 @@ using System.Web.Services;
 
 namespace RIATasks.Web
 {
-    [WebService(Namespace = "http://tasks-service.example/")]
+    [WebService(Namespace = "http://RalriNo.org/")]
     [WebServiceBinding(ConformsTo = WsiProfiles.BasicProfile1_1)]
     [ToolboxItem(false)]
     public class WebService : System.Web.Services.WebService
