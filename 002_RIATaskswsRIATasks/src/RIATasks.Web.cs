@@ -44,6 +44,7 @@ namespace RIATasks.wsRIATasks {
         public WebServiceSoapClient() {
         }
         
+#if NETFRAMEWORK
         public WebServiceSoapClient(string endpointConfigurationName) : 
                 base(endpointConfigurationName) {
         }
@@ -56,6 +57,7 @@ namespace RIATasks.wsRIATasks {
                 base(endpointConfigurationName, remoteAddress) {
         }
         
+#endif
         public WebServiceSoapClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(binding, remoteAddress) {
         }
