@@ -115,13 +115,7 @@ namespace RIATasks.Tests
             Assert.Equal("Owned by user one", stored.TaskName);
         }
 
-        static async Tasks.Task<WebServiceSoapClient> LogIn(string userID)
-        {
-            var cookies = new CookieContainer();
-            var http = new HttpClient(new HttpClientHandler { CookieContainer = cookies });
-            await Program.PostBack(http, Site, await http.GetStringAsync(new Uri(Site, "Default.aspx")), userID);
-            return Program.CreateClient(Site, cookies);
-        }
+        static Tasks.Task<WebServiceSoapClient> LogIn(string userID) => Program.LogIn(Site, userID);
 
         static Task NewTask(string name) => new Task { TaskName = name, TaskDescription = "About " + name, DueDate = DateTime.Today.AddDays(3) };
 

@@ -18,10 +18,7 @@ namespace RIATasks.Example
         public static async Tasks.Task Main(string[] args)
         {
             var site = new Uri(args.Length > 0 ? args[0] : "http://127.0.0.1:8080/");
-            var cookies = new CookieContainer();
-            var http = new HttpClient(new HttpClientHandler { CookieContainer = cookies });
-            await PostBack(http, site, await http.GetStringAsync(new Uri(site, "Default.aspx")), args.Length > 1 ? args[1] : "1");
-            var client = CreateClient(site, cookies);
+            var client = await LogIn(site, args.Length > 1 ? args[1] : "1");
 
             var inserted = (await Call<InsertTaskCompletedEventArgs>(h => client.InsertTaskCompleted += h,
                 () => client.InsertTaskAsync(new Task { TaskName = "Example task", TaskDescription = "Made by the proxy's example", DueDate = DateTime.Now.AddDays(7) }))).Result;
@@ -46,8 +43,12 @@ namespace RIATasks.Example
             return await response.EnsureSuccessStatusCode().Content.ReadAsStringAsync();
         }
 
-        public static WebServiceSoapClient CreateClient(Uri site, CookieContainer cookies)
+        // Logs in as the user and hands the forms cookie to a new proxy.
+        public static async Tasks.Task<WebServiceSoapClient> LogIn(Uri site, string userID)
         {
+            var cookies = new CookieContainer();
+            var http = new HttpClient(new HttpClientHandler { CookieContainer = cookies });
+            await PostBack(http, site, await http.GetStringAsync(new Uri(site, "Default.aspx")), userID);
             var client = new WebServiceSoapClient(new BasicHttpBinding { AllowCookies = true }, new EndpointAddress(new Uri(site, "WebService.asmx")));
             client.CookieContainer = cookies;
             return client;
