@@ -1,6 +1,6 @@
 // The proxy's example: logs in to the site as a browser does, hands the forms cookie to WebServiceSoapClient,
 // then inserts, lists, updates and deletes a task, printing what each call hands back.
-// Usage: dotnet run --project 002_RIATaskswsRIATasks/example -- [site address] [user ID]
+// Usage: dotnet run --project RIATasks.Example -- [site address] [user ID]
 using System;
 using System.ComponentModel;
 using System.Linq;
