@@ -1,4 +1,4 @@
--- The Tasks table, as TasksDBDataContext.cs maps dbo.Tasks.
+-- The Tasks table, as RIATasksDBDataContext.cs maps dbo.Tasks.
 CREATE TABLE [dbo].[Tasks] (
     [TaskID] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     [TaskName] nvarchar(50) NOT NULL,
