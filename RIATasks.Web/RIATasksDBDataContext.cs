@@ -1,5 +1,3 @@
-using System.Collections.Generic;
-
 namespace RIATasks.Web
 {
     using System.Data.Linq;
@@ -25,7 +23,6 @@ namespace RIATasks.Web
             FluentValidation.Results.ValidationResult objValidationResult = objValidator.Validate(instance);
             if (!objValidationResult.IsValid)
             {
-                var failures = objValidationResult.Errors;
                 foreach (var failure in objValidationResult.Errors)
                 {
                     instance.Errors.Add(failure.ErrorMessage);
@@ -45,7 +42,6 @@ namespace RIATasks.Web
             FluentValidation.Results.ValidationResult objInsertValidationResult = objInsertValidator.Validate(instance);
             if (!objValidationResult.IsValid)
             {
-                var failures = objValidationResult.Errors;
                 foreach (var failure in objValidationResult.Errors)
                 {
                     instance.Errors.Add(failure.ErrorMessage);
@@ -53,7 +49,6 @@ namespace RIATasks.Web
             }
             if (!objInsertValidationResult.IsValid)
             {
-                var failures = objInsertValidationResult.Errors;
                 foreach (var failure in objInsertValidationResult.Errors)
                 {
                     instance.Errors.Add(failure.ErrorMessage);
