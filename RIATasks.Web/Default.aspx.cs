@@ -23,7 +23,7 @@ namespace RIATasks.Web
             int intUserID = Convert.ToInt32(ddlUser.SelectedValue);
             if (intUserID > 0)
             {
-                LogUserIntoSite(Convert.ToInt32(ddlUser.SelectedValue));
+                LogUserIntoSite(intUserID);
             }
             else
             {
