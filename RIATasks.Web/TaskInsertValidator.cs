@@ -1,5 +1,4 @@
 using System;
-using System.Data.Linq;
 using FluentValidation;
 
 namespace RIATasks.Web
@@ -13,8 +12,8 @@ namespace RIATasks.Web
 
         private bool BeADateInTheFuture(DateTime? dtCurrentDate)
         {
-            DateTime dtNow = DateTime.Now.AddDays(1);
-            return (dtCurrentDate ?? dtNow) >= DateTime.Now.AddDays(-1);
+            DateTime dtTomorrow = DateTime.Now.AddDays(1);
+            return (dtCurrentDate ?? dtTomorrow) >= DateTime.Now.AddDays(-1);
         }
     }
 }
