@@ -10,7 +10,7 @@ using Tasks = System.Threading.Tasks;
 
 namespace RIATasks.Tests
 {
-    // The jobs of the site, through its log-in page and through the proxy, as the site's own callers do.
+    // What the site does, through its log-in page and through the proxy, as the site's own callers do.
     public class SiteTests
     {
         static readonly Uri Site = new Uri(Environment.GetEnvironmentVariable("SITE_URL") ?? "http://127.0.0.1:8080/");
